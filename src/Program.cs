@@ -1,4 +1,4 @@
-// The start: the engine's part, sending each typed line to the menu shown.
+// The engine's part: typed lines go to the menu shown.
 using System;
 using UnityEngine.UI;
 

@@ -28,6 +28,6 @@ public class menutests
     [Fact]
     public void applies_chosen_resolution_windowed()
     {
-        Assert.Contains("screen 1600x900, fullscreen False", run("menu 1\nresolution 1\nfullscreen off\napply\n"));
+        Assert.Contains("screen 1600x900, fullscreen False", run("menu 1\nresolution 1\nfullscreen off\nback\nmenu 1\napply\n"));
     }
 }

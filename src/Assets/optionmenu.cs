@@ -11,6 +11,8 @@ public class optionmenu : MonoBehaviour
     private void OnEnable()
     {
         setting = new Setting(1920, 1080, true);
+        setd1();
+        sett1();
     }
 
     public void Start()
