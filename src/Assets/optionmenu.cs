@@ -26,7 +26,7 @@ public class optionmenu : MonoBehaviour
             case 0:
                 setting.w = 1920;
                 setting.h = 1080;
-                    break;
+                break;
 
             case 1:
                 setting.w = 1600;
